@@ -33,6 +33,8 @@ namespace Multipad
             {
                 private static Multipad mainform;
                 private static int PORT_NUMBER = 1392;
+                // Mono's tcp channel can't be secured, so security is asked for on .NET Framework alone.
+                private static bool SECURE = Type.GetType("Mono.Runtime") == null;
                 private Mutex mutex;
 
                 public App(string[] args) 
@@ -50,7 +52,7 @@ namespace Multipad
                         // Binding to loopback keeps the remoting port reachable only from this
                         // machine.
                         channelProperties["bindTo"] = IPAddress.Loopback.ToString();
-                        ChannelServices.RegisterChannel(new TcpChannel(channelProperties, null, null), true);
+                        ChannelServices.RegisterChannel(new TcpChannel(channelProperties, null, null), SECURE);
                         
                         // Register this service type
                         RemotingConfiguration.RegisterWellKnownServiceType(
@@ -66,7 +68,7 @@ namespace Multipad
                     else
                     {
                         // Channel for client
-                        ChannelServices.RegisterChannel(new TcpChannel(), true);
+                        ChannelServices.RegisterChannel(new TcpChannel(), SECURE);
 
                         // The URL must match the server's port and GUID URI exactly, or the call
                         // fails to connect.

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Multipad.Tests
+{
+	/// <summary>
+	/// Drives the real Multipad form as a user's actions reach it.
+	/// </summary>
+	public static class Ui
+	{
+		/// <summary>
+		/// Makes and shows the form as Program does.
+		/// </summary>
+		public static Multipad Start(params string[] args)
+		{
+			Multipad form = new Multipad(args);
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		public static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		public static void Click(Multipad form, string item)
+		{
+			Field<ToolStripItem>(form, item).PerformClick();
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs action and answers every modal box it opens; gives the texts of the boxes.
+		/// </summary>
+		public static List<string> Answering(DialogResult answer, Action action)
+		{
+			List<string> seen = new List<string>();
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate {
+				foreach (Form open in Application.OpenForms)
+					if (open.Modal) {
+						seen.Add(open.Text);
+						open.DialogResult = answer;
+						break;
+					}
+			};
+			timer.Start();
+			try {
+				action();
+			} finally {
+				timer.Dispose();
+			}
+			return seen;
+		}
+	}
+}
