@@ -43,6 +43,7 @@ namespace Multipad
             }
             if (tabs.TabPages.Count == 0)
                 newFile();
+            processParameters(this, Args);
         }
         #region MultipadButtonEvents
         private void bNew_Click(object sender, EventArgs e)
