@@ -8,7 +8,7 @@ namespace Multipad
        /// When case is ignored, each key's opposite-case twin shares the same shift array, so both
        /// cases count as a match.
        /// </summary>
-       public CIBMSearcher(string Pattern, bool CaseSensitive):base(Pattern)
+       public CIBMSearcher(string Pattern, bool CaseSensitive):base(CaseSensitive ? Pattern : Pattern.ToLower())
        {
            if (!CaseSensitive)
            {
@@ -22,8 +22,8 @@ namespace Multipad
                    else
                        NewKey = Char.ToLower(Key);
 
-                   // Add skips keys already present, so a twin that is also in the pattern keeps
-                   // its own table.
+                   // The pattern was lowered, so no twin is in it and each twin gets its key's
+                   // table.
                    NewCharShifts.Add(NewKey, PatternCharShifts.Get(Key));
                }
                PatternCharShifts = NewCharShifts;
