@@ -235,10 +235,10 @@ namespace Multipad
 				if (i >= orig) while (i < p.tabctrl.TabCount) {
 					CIBMSearcher searcher = new CIBMSearcher(findBox.Text, caseBox.Checked);
 					int prev = p.box(i).SelectionStart;
-					// Resumes after the caret plus the term length. For example, a caret at 10 and
-					// the term "abc" search from 13, while begin forces 0.
+					// Resumes at the end of the selection, so a match that is already selected is
+					// passed over, while begin forces 0.
 					result = searcher.Search(p.box(i).Text, begin ? 0 : 
-					                                    p.box(i).SelectionStart + findBox.Text.Length);
+					                                    p.box(i).SelectionStart + p.box(i).SelectionLength);
 					if (result == -1) {
 						// On no match, the next tab's caret is reset, wrapping to tab 0 after the
 						// last tab, so that tab is searched from its start.
@@ -251,9 +251,8 @@ namespace Multipad
 						if (!find) p.box(i).SelectedText = replaceBox.Text;
 						findBox.Focus();
 						if (!repeat) return;
-						// The next search starts one past the end of the match. For example, a
-						// match at 5 with a 3-character term continues from 9.
-						result = searcher.Search(p.box(i).Text, result + findBox.Text.Length +1);
+						// The next search starts after the match, or after its replacement.
+						result = searcher.Search(p.box(i).Text, p.box(i).SelectionStart + p.box(i).SelectionLength);
 						++count;
 					}
 					++i;
@@ -264,7 +263,7 @@ namespace Multipad
 					CIBMSearcher searcher = new CIBMSearcher(findBox.Text, caseBox.Checked);
 					int prev = p.box(i).SelectionStart;
 					result = searcher.Search(p.box(i).Text, begin ? 0 : 
-					                                    p.box(i).SelectionStart + findBox.Text.Length);
+					                                    p.box(i).SelectionStart + p.box(i).SelectionLength);
 					if (result == -1) {
 						p.box(i+1).SelectionStart = 0;
 					} else while (result >= 0) {
@@ -273,7 +272,7 @@ namespace Multipad
 						if (!find) p.box(i).SelectedText = replaceBox.Text;
 						findBox.Focus();
 						if (!repeat) return;
-						result = searcher.Search(p.box(i).Text, result + findBox.Text.Length +1);
+						result = searcher.Search(p.box(i).Text, p.box(i).SelectionStart + p.box(i).SelectionLength);
 						++count;
 					}
 					++i;
@@ -295,7 +294,7 @@ namespace Multipad
 				int count = 0;
 				int prev = p.cur.SelectionStart;
 				int result = searcher.Search(p.cur.Text, begin ? 0 : 
-				                                    p.cur.SelectionStart + findBox.Text.Length);
+				                                    p.cur.SelectionStart + p.cur.SelectionLength);
 				// If nothing is found after the caret, searches once more from the start of the
 				// text.
 				if (result == -1) result = searcher.Search(p.cur.Text, 0);
@@ -310,7 +309,7 @@ namespace Multipad
 					if (!repeat) {
 						break;
 					}
-					result = searcher.Search(p.cur.Text, result + findBox.Text.Length +1);
+					result = searcher.Search(p.cur.Text, p.cur.SelectionStart + p.cur.SelectionLength);
 					++count;
 				}
 				if (repeat) {
@@ -348,7 +347,7 @@ namespace Multipad
 		
 		void bClose_Click(object sender, System.EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 		
 		void Find_Load(object sender, System.EventArgs e)

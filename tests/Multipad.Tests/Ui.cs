@@ -34,6 +34,12 @@ namespace Multipad.Tests
 			Application.DoEvents();
 		}
 
+		public static void Click(Form dialog, string button)
+		{
+			((Button)dialog.Controls[button]).PerformClick();
+			Application.DoEvents();
+		}
+
 		/// <summary>
 		/// Runs action and answers every modal box it opens; gives the texts of the boxes.
 		/// </summary>
@@ -45,7 +51,9 @@ namespace Multipad.Tests
 			timer.Tick += delegate {
 				foreach (Form open in Application.OpenForms)
 					if (open.Modal) {
-						seen.Add(open.Text);
+						// Mono's message box keeps its message in this field.
+						FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+						seen.Add(message == null ? open.Text : (string)message.GetValue(open));
 						open.DialogResult = answer;
 						break;
 					}
