@@ -58,10 +58,13 @@ namespace MultipadControls {
             int dragTabIndex = this.TabPages.IndexOf(dragTab);
             int hoverTabIndex = this.TabPages.IndexOf(hoverTab);
             if (dragTabIndex == hoverTabIndex) return;
-            // Swaps by index, then reselects the dragged tab so it stays active while the drag
+            // Swaps the two by moving each to the other's index (Mono's index setter drops the
+            // page it replaces), then reselects the dragged tab so it stays active while the drag
             // continues.
-            this.TabPages[hoverTabIndex] = dragTab;
-            this.TabPages[dragTabIndex] = hoverTab;
+            this.TabPages.Remove(dragTab);
+            this.TabPages.Insert(hoverTabIndex, dragTab);
+            this.TabPages.Remove(hoverTab);
+            this.TabPages.Insert(dragTabIndex, hoverTab);
             this.SelectedTab = dragTab;
         }
     }
