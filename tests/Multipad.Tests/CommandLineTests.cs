@@ -1,4 +1,6 @@
 using System.IO;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Multipad.Tests
@@ -23,6 +25,26 @@ namespace Multipad.Tests
 					}
 					Assert.NotEqual(form.box(0).savepath, form.box(1).savepath);
 				}
+			}
+		}
+
+		[Fact]
+		public void ALaterLaunchHandsItsFilesOnThroughInvoke()
+		{
+			using (TempDir dir = new TempDir())
+			using (Multipad form = Ui.Start())
+			{
+				string a = Path.Combine(dir.Path, "a.txt");
+				File.WriteAllText(a, "handed on");
+				// As RemoteServer does: the executable's place is nulled, the call comes from another thread.
+				string[] args = { null, a };
+				Thread remote = new Thread(() => form.Invoke(new Multipad.InstanceDelegate(form.processParameters), form, args));
+				remote.Start();
+				while (remote.IsAlive)
+					Application.DoEvents();
+				Assert.Equal(1, form.tabctrl.TabCount);
+				Assert.Equal(a, form.cur.savepath);
+				Assert.Equal("handed on", form.cur.Text);
 			}
 		}
 	}

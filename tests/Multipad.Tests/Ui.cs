@@ -12,6 +12,13 @@ namespace Multipad.Tests
 	/// </summary>
 	public static class Ui
 	{
+		static Ui()
+		{
+			// Mono keeps the registry in files; the tests get a registry of their own.
+			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH",
+				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName())).FullName);
+		}
+
 		/// <summary>
 		/// Makes and shows the form as Program does.
 		/// </summary>
@@ -26,6 +33,23 @@ namespace Multipad.Tests
 		public static T Field<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		/// <summary>
+		/// Calls a private event handler of the form, as its control's event does.
+		/// </summary>
+		public static void Raise(Multipad form, string handler, object sender, EventArgs e)
+		{
+			typeof(Multipad).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, e });
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Chooses an item of a context menu, which raises the menu's ItemClicked as a mouse click does.
+		/// </summary>
+		public static void Choose(Multipad form, string menu, string item)
+		{
+			Raise(form, "menuEvent", Field<ContextMenuStrip>(form, menu), new ToolStripItemClickedEventArgs(Field<ToolStripItem>(form, item)));
 		}
 
 		public static void Click(Multipad form, string item)
