@@ -12,9 +12,7 @@ namespace Multipad.Tests
 		{
 			using (TempDir dir = new TempDir())
 			{
-				string a = Path.Combine(dir.Path, "a.txt"), b = Path.Combine(dir.Path, "b.txt");
-				File.WriteAllText(a, "first");
-				File.WriteAllText(b, "second");
+				string a = dir.Write("a.txt", "first"), b = dir.Write("b.txt", "second");
 				using (Multipad form = Ui.Start(a, Path.Combine(dir.Path, "missing.txt"), b))
 				{
 					Assert.Equal(2, form.tabctrl.TabCount);
@@ -34,8 +32,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "a.txt");
-				File.WriteAllText(a, "handed on");
+				string a = dir.Write("a.txt", "handed on");
 				// As RemoteServer does: the executable's place is nulled, the call comes from another thread.
 				string[] args = { null, a };
 				Thread remote = new Thread(() => form.Invoke(new Multipad.InstanceDelegate(form.processParameters), form, args));

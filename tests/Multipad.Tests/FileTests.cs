@@ -32,9 +32,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "a.txt"), b = Path.Combine(dir.Path, "b.txt");
-				File.WriteAllText(a, "alpha");
-				File.WriteAllText(b, "beta");
+				string a = dir.Write("a.txt", "alpha"), b = dir.Write("b.txt", "beta");
 				DataObject drop = new DataObject(DataFormats.FileDrop, new[] { a, b });
 				Ui.Raise(form, "dragDropEvent", form, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
 				Assert.Equal(b, form.box(0).savepath);
@@ -52,9 +50,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "a.txt"), b = Path.Combine(dir.Path, "b.txt");
-				File.WriteAllText(a, "alpha");
-				File.WriteAllText(b, "beta");
+				string a = dir.Write("a.txt", "alpha"), b = dir.Write("b.txt", "beta");
 				form.openFiles(new[] { a, b });
 				form.cur.Text = "changed";
 				Assert.Equal(1, form.tabctrl.SelectedTab.ImageIndex);
@@ -76,8 +72,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "a.txt");
-				File.WriteAllText(a, "alpha");
+				string a = dir.Write("a.txt", "alpha");
 				form.openFile(a);
 				form.settings.asksave = true;
 				form.cur.Text = "no";
@@ -94,9 +89,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "a.txt"), b = Path.Combine(dir.Path, "b.txt");
-				File.WriteAllText(a, "alpha");
-				File.WriteAllText(b, "beta");
+				string a = dir.Write("a.txt", "alpha"), b = dir.Write("b.txt", "beta");
 				form.openFiles(new[] { a, b });
 				form.cur.Text = "closed";
 				string closed = form.cur.savepath;
@@ -118,8 +111,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "a.txt");
-				File.WriteAllText(a, "old");
+				string a = dir.Write("a.txt", "old");
 				form.openFile(a);
 				form.cur.Text = "edited";
 				File.WriteAllText(a, "new on disk");
@@ -141,10 +133,8 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = Path.Combine(dir.Path, "printed.txt");
 				string mark = "line " + Guid.NewGuid().ToString("N");
-				File.WriteAllText(a, mark + "\nsecond line\n");
-				form.openFile(a);
+				form.openFile(dir.Write("printed.txt", mark + "\nsecond line\n"));
 				DateTime before = DateTime.Now.AddSeconds(-1);
 				Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "bPrint")));
 				string text = "";
@@ -173,8 +163,7 @@ namespace Multipad.Tests
 		{
 			using (TempDir dir = new TempDir())
 			{
-				string a = Path.Combine(dir.Path, "a.txt");
-				File.WriteAllText(a, "alpha");
+				string a = dir.Write("a.txt", "alpha");
 				using (Multipad form = Ui.Start(a))
 				{
 					form.newFile("Untitled", "");

@@ -19,6 +19,16 @@ namespace Multipad.Tests
 			Directory.SetCurrentDirectory(Path);
 		}
 
+		/// <summary>
+		/// Writes a file of that name here; gives its path.
+		/// </summary>
+		public string Write(string name, string text)
+		{
+			string path = System.IO.Path.Combine(Path, name);
+			File.WriteAllText(path, text);
+			return path;
+		}
+
 		public void Dispose()
 		{
 			Directory.SetCurrentDirectory(previous);

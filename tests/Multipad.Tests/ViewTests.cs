@@ -77,8 +77,7 @@ namespace Multipad.Tests
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
-				string a = System.IO.Path.Combine(dir.Path, "a.txt");
-				System.IO.File.WriteAllText(a, "one\ntwo");
+				string a = dir.Write("a.txt", "one\ntwo");
 				form.openFile(a);
 				form.cur.Select(5, 0);
 				Assert.Equal(new[] { "2:2", "2", "7", a }, StatusTexts(form));
