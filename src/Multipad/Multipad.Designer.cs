@@ -644,7 +644,7 @@ namespace Multipad
             {
                 newFile();
             }
-            else if (tabs.TabCount > 2)
+            else
                 tabs.SelectTab(c == tabs.TabCount - 1 ? c - 1 : c + 1);
             tabs.TabPages.Remove(s);
             update();

@@ -106,6 +106,28 @@ namespace Multipad.Tests
 		}
 
 		[Fact]
+		public void ClosingTheSelectedFirstOfTwoTabsShowsTheOther()
+		{
+			using (TempDir dir = new TempDir())
+			using (Multipad form = Ui.Start())
+			{
+				string a = dir.Write("a.txt", "alpha"), b = dir.Write("b.txt", "beta");
+				form.openFiles(new[] { a, b });
+				string other = form.box(1).Text;
+				form.tabctrl.SelectTab(0);
+				Ui.Click(form, "bClose");
+				Assert.Equal(other, form.cur.Text);
+				Assert.True(form.cur.Visible);
+				form.newFile();
+				form.tabctrl.SelectTab(0);
+				Ui.Click(form, "bCloseAll");
+				Assert.Equal(1, form.tabctrl.TabCount);
+				Assert.Null(form.cur.savepath);
+				Assert.True(form.cur.Visible);
+			}
+		}
+
+		[Fact]
 		public void RefreshReloadsTheFileFromDiskAndSaysWhenItIsGone()
 		{
 			using (TempDir dir = new TempDir())
