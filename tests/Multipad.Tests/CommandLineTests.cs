@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -27,15 +29,18 @@ namespace Multipad.Tests
 		}
 
 		[Fact]
-		public void ALaterLaunchHandsItsFilesOnThroughInvoke()
+		public void ALaterLaunchHandsItsFilesOnThroughTheRemoteServer()
 		{
 			using (TempDir dir = new TempDir())
 			using (Multipad form = Ui.Start())
 			{
 				string a = dir.Write("a.txt", "handed on");
-				// As RemoteServer does: the executable's place is nulled, the call comes from another thread.
-				string[] args = { null, a };
-				Thread remote = new Thread(() => form.Invoke(new Multipad.InstanceDelegate(form.processParameters), form, args));
+				Type app = typeof(Multipad).Assembly.GetType("Multipad.Program+App");
+				app.GetField("mainform", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, form);
+				object server = Activator.CreateInstance(app.GetNestedType("RemoteServer", BindingFlags.NonPublic), true);
+				// As a remoting call arrives: on another thread, with the executable's path first.
+				string[] args = { typeof(Multipad).Assembly.Location, a };
+				Thread remote = new Thread(() => server.GetType().GetMethod("ActivateInstance").Invoke(server, new object[] { args }));
 				remote.Start();
 				while (remote.IsAlive)
 					Application.DoEvents();

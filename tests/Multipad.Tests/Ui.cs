@@ -65,9 +65,9 @@ namespace Multipad.Tests
 		}
 
 		/// <summary>
-		/// Runs action and answers every modal box it opens; gives the texts of the boxes.
+		/// Runs action and answers every modal box it opens, after handing it to look if given; gives the texts of the boxes.
 		/// </summary>
-		public static List<string> Answering(DialogResult answer, Action action)
+		public static List<string> Answering(DialogResult answer, Action action, Action<Form> look = null)
 		{
 			List<string> seen = new List<string>();
 			Timer timer = new Timer();
@@ -78,6 +78,8 @@ namespace Multipad.Tests
 						// Mono's message box keeps its message in this field.
 						FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 						seen.Add(message == null ? open.Text : (string)message.GetValue(open));
+						if (look != null)
+							look(open);
 						open.DialogResult = answer;
 						break;
 					}
