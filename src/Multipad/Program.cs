@@ -87,6 +87,10 @@ namespace Multipad
                         // GetCommandLineArgs puts the executable path first; nulling it leaves
                         // only the user's arguments.
                         args[0] = null; // First was current assembly
+                        // A launch right after the first one can come before the main form is made
+                        // and shown, so the call waits for its window.
+                        while (mainform == null || !mainform.IsHandleCreated)
+                            Thread.Sleep(100);
                         // Remoting calls arrive on a worker thread, so the form update is
                         // marshalled onto the UI thread.
                         mainform.Invoke(new Multipad.InstanceDelegate(mainform.processParameters), mainform, args);

@@ -36,14 +36,26 @@ namespace Multipad.Tests
 			{
 				string a = dir.Write("a.txt", "handed on");
 				Type app = typeof(Multipad).Assembly.GetType("Multipad.Program+App");
-				app.GetField("mainform", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, form);
+				FieldInfo mainform = app.GetField("mainform", BindingFlags.NonPublic | BindingFlags.Static);
+				mainform.SetValue(null, null);
 				object server = Activator.CreateInstance(app.GetNestedType("RemoteServer", BindingFlags.NonPublic), true);
 				// As a remoting call arrives: on another thread, with the executable's path first.
 				string[] args = { typeof(Multipad).Assembly.Location, a };
-				Thread remote = new Thread(() => server.GetType().GetMethod("ActivateInstance").Invoke(server, new object[] { args }));
+				Exception failed = null;
+				Thread remote = new Thread(() => {
+					try {
+						server.GetType().GetMethod("ActivateInstance").Invoke(server, new object[] { args });
+					} catch (Exception e) {
+						failed = e;
+					}
+				});
 				remote.Start();
+				// The call comes before the first launch has made its form.
+				Thread.Sleep(300);
+				mainform.SetValue(null, form);
 				while (remote.IsAlive)
 					Application.DoEvents();
+				Assert.Null(failed);
 				Assert.Equal(1, form.tabctrl.TabCount);
 				Assert.Equal(a, form.cur.savepath);
 				Assert.Equal("handed on", form.cur.Text);
