@@ -430,7 +430,9 @@ namespace Multipad
         }
         public void clip()
         {
-            Clipboard.SetText(Clipboard.GetData(DataFormats.Text).ToString());
+            // Cut or Copy with nothing selected leaves the clipboard as it was, which may hold no text.
+            if (Clipboard.GetData(DataFormats.Text) != null)
+                Clipboard.SetText(Clipboard.GetData(DataFormats.Text).ToString());
         }
         public void refreshFromDisk()
         {

@@ -32,6 +32,11 @@ namespace Multipad.Tests
 				form.cur.Text = "";
 				Ui.Click(form, "bInsertDate");
 				Assert.Equal(DateTime.Now.Date.ToShortDateString(), form.cur.Text);
+				// Nothing selected and no text on the clipboard.
+				Clipboard.Clear();
+				Ui.Click(form, "bCopy");
+				Ui.Click(form, "bCut");
+				Assert.Equal(DateTime.Now.Date.ToShortDateString(), form.cur.Text);
 			}
 		}
 	}
