@@ -235,10 +235,11 @@ namespace Multipad
 				if (i >= orig) while (i < p.tabctrl.TabCount) {
 					CIBMSearcher searcher = new CIBMSearcher(findBox.Text, caseBox.Checked);
 					int prev = p.box(i).SelectionStart;
-					// Resumes at the end of the selection, so a match that is already selected is
-					// passed over, while begin forces 0.
+					// Find resumes at the end of the selection, so a match that is already selected
+					// is passed over, and Replace at its start, so that match is replaced; begin
+					// forces 0.
 					result = searcher.Search(p.box(i).Text, begin ? 0 : 
-					                                    p.box(i).SelectionStart + p.box(i).SelectionLength);
+					                                    p.box(i).SelectionStart + (find ? p.box(i).SelectionLength : 0));
 					if (result == -1) {
 						// On no match, the next tab's caret is reset, wrapping to tab 0 after the
 						// last tab, so that tab is searched from its start.
@@ -263,7 +264,7 @@ namespace Multipad
 					CIBMSearcher searcher = new CIBMSearcher(findBox.Text, caseBox.Checked);
 					int prev = p.box(i).SelectionStart;
 					result = searcher.Search(p.box(i).Text, begin ? 0 : 
-					                                    p.box(i).SelectionStart + p.box(i).SelectionLength);
+					                                    p.box(i).SelectionStart + (find ? p.box(i).SelectionLength : 0));
 					if (result == -1) {
 						p.box(i+1).SelectionStart = 0;
 					} else while (result >= 0) {
@@ -294,7 +295,7 @@ namespace Multipad
 				int count = 0;
 				int prev = p.cur.SelectionStart;
 				int result = searcher.Search(p.cur.Text, begin ? 0 : 
-				                                    p.cur.SelectionStart + p.cur.SelectionLength);
+				                                    p.cur.SelectionStart + (find ? p.cur.SelectionLength : 0));
 				// If nothing is found after the caret, searches once more from the start of the
 				// text.
 				if (result == -1) result = searcher.Search(p.cur.Text, 0);

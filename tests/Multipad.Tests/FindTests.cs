@@ -63,6 +63,12 @@ namespace Multipad.Tests
 				Assert.Equal("x abc", form.cur.Text);
 				Ui.Click(find, "bReplace");
 				Assert.Equal("x x", form.cur.Text);
+				// The match that Find selected is the one replaced.
+				form.cur.Text = "abc abc";
+				form.cur.Select(0, 0);
+				Ui.Click(find, "bFind");
+				Ui.Click(find, "bReplace");
+				Assert.Equal("x abc", form.cur.Text);
 				find.Close();
 			}
 		}
