@@ -282,6 +282,8 @@ namespace Multipad
             else
             {
                 removeAllFiles();
+                // A tab whose Save As was cancelled is still open, and the window stays with it.
+                e.Cancel = cur.Modified;
                 settings.saved = null;
             }
             Serializer.SaveToFile(settings, "Settings.dat");
@@ -639,7 +641,12 @@ namespace Multipad
             if (tabs.TabCount == 1 && cur.Text == "" && cur.savepath == null)
                 return;
             if (ModifierKeys != Keys.Shift)
+            {
                 saveFile();
+                // A cancelled Save As leaves the untitled text unsaved, so its tab stays.
+                if (cur.savepath == null && cur.Modified)
+                    return;
+            }
             TabPage s = tabs.SelectedTab;
             int c = tabs.SelectedIndex;
             if (tabs.TabCount == 1)
@@ -654,7 +661,10 @@ namespace Multipad
         public void removeAllFiles()
         {
             for (int i = tabs.TabCount - 1; i >= 0; i--)
+            {
+                tabs.SelectTab(i);
                 removeFile();
+            }
         }
         public void applySettings(TB t)
         {

@@ -102,6 +102,20 @@ namespace Multipad.Tests
 				form.newFile();
 				Ui.Click(form, "bCloseAll");
 				Assert.Null(form.cur.savepath);
+				// Cancelling the Save As of untitled text keeps its tab, and Close All asks once and closes the rest.
+				form.cur.Text = "untitled";
+				form.openFile(a);
+				form.tabctrl.SelectTab(0);
+				Assert.Equal(new[] { "Save As" }, Ui.Answering(DialogResult.Cancel, () => Ui.Click(form, "bCloseAll")));
+				Assert.Equal(1, form.tabctrl.TabCount);
+				Assert.Equal("untitled", form.cur.Text);
+				Ui.Answering(DialogResult.Cancel, () => Ui.Click(form, "bClose"));
+				Assert.Equal("untitled", form.cur.Text);
+				// Closing the window without a session asks for it the same way, and stays open.
+				form.settings.savesession = false;
+				Ui.Answering(DialogResult.Cancel, () => form.Close());
+				Assert.True(form.Visible);
+				Assert.Equal("untitled", form.cur.Text);
 			}
 		}
 
