@@ -452,6 +452,7 @@ namespace Multipad
             catch (Exception e2)
             {
                 MessageBox.Show("Failed to refresh file due to:\n" + e2.Message);
+                return;
             }
             cur.saved = cur.Text;
             update();
