@@ -223,8 +223,8 @@ namespace Multipad
 		{
 			if (findBox.Text.Length == 0) return;
 			// New terms join the history that is saved on closing.
-			if (!findBox.Items.Contains(findBox.Text)) findBox.Items.Add(findBox.Text);
-			if (!find && !replaceBox.Items.Contains(replaceBox.Text)) replaceBox.Items.Add(replaceBox.Text);
+			if (!findBox.Items.Contains(findBox.Text)) findBox.Items.Insert(0, findBox.Text);
+			if (!find && !replaceBox.Items.Contains(replaceBox.Text)) replaceBox.Items.Insert(0, replaceBox.Text);
 			if (cSearchAll.Checked) {
 				int count = 0;
 				int orig = p.tabctrl.SelectedIndex;
@@ -326,10 +326,10 @@ namespace Multipad
 		private void Find_FormClosing (object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// Current texts are kept even if they were never searched.
-			if (!findBox.Items.Contains(findBox.Text)) findBox.Items.Add(findBox.Text);
-			if (!replaceBox.Items.Contains(replaceBox.Text)) replaceBox.Items.Add(replaceBox.Text);
-			// History keeps at most 10 entries per box, copied from the end of the list backwards.
-			// For example, with 12 items, indices 11 down to 2 are saved.
+			if (!findBox.Items.Contains(findBox.Text)) findBox.Items.Insert(0, findBox.Text);
+			if (!replaceBox.Items.Contains(replaceBox.Text)) replaceBox.Items.Insert(0, replaceBox.Text);
+			// History keeps at most 10 entries per box, the newest first, as new terms go to the
+			// top of the list. For example, with 12 items, indices 0 to 9 are saved.
 			int findss = (findBox.Items.Count < 10) ? findBox.Items.Count : 10;
 			int replacess = (replaceBox.Items.Count < 10) ? replaceBox.Items.Count : 10;
 			p.settings.findBox = new string[findss];
@@ -338,11 +338,11 @@ namespace Multipad
 				if (findBox.Items.Count -1 -i < 0) {
 					break;
 				}
-				p.settings.findBox[i] = findBox.Items[findBox.Items.Count -1 -i].ToString();
+				p.settings.findBox[i] = findBox.Items[i].ToString();
 			}
 			for (int i=0; i<replacess; ++i) {
 				if (replaceBox.Items.Count -1 -i < 0) return;
-				p.settings.replaceBox[i] = replaceBox.Items[replaceBox.Items.Count -1 -i].ToString();
+				p.settings.replaceBox[i] = replaceBox.Items[i].ToString();
 			}
 		}
 		
