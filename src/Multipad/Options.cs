@@ -83,6 +83,8 @@ namespace Multipad
 		{
 			p.settings.defaulteditor = cDefaultEditor.Checked;
 			registerDefault();
+			// A change the registry refused shows as the association it still holds.
+			cDefaultEditor.Checked = p.settings.defaulteditor = checkAssociation();
 		}
 		
 		void cAskSave_CheckedChanged(object sender, System.EventArgs e)
@@ -114,10 +116,10 @@ namespace Multipad
 				RegistryKey reg = Registry.ClassesRoot.OpenSubKey(".txt", true);
 				if (reg == null) return;
 				String regpath = (String)reg.GetValue("");
-				if (regpath == null) regpath = "notepad.exe";
+				if (regpath == null) regpath = "";
 				
 				// The previous handler is backed up only once, so later calls never overwrite the
-				// backup. If .txt has no default value, notepad.exe is recorded.
+				// backup. If .txt has no default value, an empty one is recorded.
 				if (reg.GetValue("txt_back") == null) reg.SetValue("txt_back", regpath);
 				
 				if (cDefaultEditor.Checked) {
@@ -130,12 +132,13 @@ namespace Multipad
 				} else {
 					//Change back
 					regpath = (String)reg.GetValue("txt_back");
-					if (regpath == null) regpath = "notepad.exe";
+					if (regpath == null) regpath = "";
 					else reg.DeleteValue("txt_back");
 					reg.SetValue("", regpath);
 					if (Registry.ClassesRoot.OpenSubKey("Editpad.File") != null)
 						Registry.ClassesRoot.DeleteSubKeyTree("Editpad.File");
 				}
+				reg.Close();
 				
 			} catch {}
 		}
@@ -144,11 +147,12 @@ namespace Multipad
         {
             try
             {
-                RegistryKey reg = Registry.ClassesRoot.OpenSubKey(".txt", true);
+                RegistryKey reg = Registry.ClassesRoot.OpenSubKey(".txt");
                 if (reg == null) return false;
                 // True only when the default value is exactly Editpad.File. Any error counts as
                 // not associated.
-                if ((String)reg.GetValue("") == "Editpad.File") return true;
+                using (reg)
+                    if ((String)reg.GetValue("") == "Editpad.File") return true;
 				return false;          
             }
             catch {return false;}
