@@ -433,8 +433,9 @@ namespace Multipad
         public void clip()
         {
             // Cut or Copy with nothing selected leaves the clipboard as it was, which may hold no text.
-            if (Clipboard.GetData(DataFormats.Text) != null)
-                Clipboard.SetText(Clipboard.GetData(DataFormats.Text).ToString());
+            object text = Clipboard.GetData(DataFormats.Text);
+            if (text != null)
+                Clipboard.SetText(text.ToString());
         }
         public void refreshFromDisk()
         {
