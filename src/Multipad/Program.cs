@@ -23,7 +23,7 @@ namespace Multipad
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Program.App app = new Program.App(args);
+            new App(args);
         }
 
             /// <summary>
