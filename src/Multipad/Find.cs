@@ -234,7 +234,6 @@ namespace Multipad
 				//Search tabs in same direction
 				if (i >= orig) while (i < p.tabctrl.TabCount) {
 					CIBMSearcher searcher = new CIBMSearcher(findBox.Text, caseBox.Checked);
-					int prev = p.box(i).SelectionStart;
 					// Find resumes at the end of the selection, so a match that is already selected
 					// is passed over, and Replace at its start, so that match is replaced; begin
 					// forces 0.
@@ -262,7 +261,6 @@ namespace Multipad
 				if (i == p.tabctrl.TabCount) i = 0;
 				while (i < orig) {
 					CIBMSearcher searcher = new CIBMSearcher(findBox.Text, caseBox.Checked);
-					int prev = p.box(i).SelectionStart;
 					result = searcher.Search(p.box(i).Text, begin ? 0 : 
 					                                    p.box(i).SelectionStart + (find ? p.box(i).SelectionLength : 0));
 					if (result == -1) {
