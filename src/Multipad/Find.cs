@@ -328,17 +328,17 @@ namespace Multipad
 			if (!replaceBox.Items.Contains(replaceBox.Text)) replaceBox.Items.Insert(0, replaceBox.Text);
 			// History keeps at most 10 entries per box, the newest first, as new terms go to the
 			// top of the list. For example, with 12 items, indices 0 to 9 are saved.
-			int findss = (findBox.Items.Count < 10) ? findBox.Items.Count : 10;
-			int replacess = (replaceBox.Items.Count < 10) ? replaceBox.Items.Count : 10;
-			p.settings.findBox = new string[findss];
-			p.settings.replaceBox = new string[replacess];
-			for (int i=0; i<findss; ++i) {
+			int findCount = (findBox.Items.Count < 10) ? findBox.Items.Count : 10;
+			int replaceCount = (replaceBox.Items.Count < 10) ? replaceBox.Items.Count : 10;
+			p.settings.findBox = new string[findCount];
+			p.settings.replaceBox = new string[replaceCount];
+			for (int i=0; i<findCount; ++i) {
 				if (findBox.Items.Count -1 -i < 0) {
 					break;
 				}
 				p.settings.findBox[i] = findBox.Items[i].ToString();
 			}
-			for (int i=0; i<replacess; ++i) {
+			for (int i=0; i<replaceCount; ++i) {
 				if (replaceBox.Items.Count -1 -i < 0) return;
 				p.settings.replaceBox[i] = replaceBox.Items[i].ToString();
 			}
