@@ -418,14 +418,14 @@ namespace Multipad
                 this.Text = "Multipad - " + (cur.savepath == null ? "Untitled" : new System.IO.FileInfo(cur.savepath).Name) + (cur.Modified ? "*" : "");
             else this.Text = "Multipad";
             tSave.Enabled = bSave.Enabled = cur.Modified;
-            bool e = false;
+            bool anyModified = false;
             for (int i = 0; i < tabs.TabCount;i++)
                 if (box(i).Modified)
                 {
-                    e = true;
+                    anyModified = true;
                     break;
                 }
-            tSaveAll.Enabled = bSaveAll.Enabled = e;
+            tSaveAll.Enabled = bSaveAll.Enabled = anyModified;
             bRefresh.Enabled = (cur.savepath != null && cur.Modified);
             tUndo.Enabled = bUndo.Enabled = cur.CanUndo;
             tRedo.Enabled = bRedo.Enabled = cur.CanRedo;
