@@ -450,9 +450,9 @@ namespace Multipad
             {
                 cur.LoadFile(cur.savepath, RichTextBoxStreamType.PlainText);
             }
-            catch (Exception e2)
+            catch (Exception e)
             {
-                MessageBox.Show("Failed to refresh file due to:\n" + e2.Message);
+                MessageBox.Show("Failed to refresh file due to:\n" + e.Message);
                 return;
             }
             cur.saved = cur.Text;
@@ -500,9 +500,9 @@ namespace Multipad
                 doc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printPage);
                  doc.Print();
             }
-            catch (Exception p)
+            catch (Exception e)
             {
-                MessageBox.Show(p.Message);
+                MessageBox.Show(e.Message);
             }
             finally
             {
