@@ -47,7 +47,6 @@ namespace Multipad
             int ArrayIndex = Key % 256;
 
             BMHashItem NewBMHashItem = new BMHashItem();
-            NewBMHashItem.Shifts = new int[Value.Length];
             NewBMHashItem.Key = Key;
             // The array is stored by reference, so callers writing through Get update the table.
             NewBMHashItem.Shifts = Value;
