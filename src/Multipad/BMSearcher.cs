@@ -57,8 +57,8 @@ namespace Multipad
                     {
                         string SymbolAndSuffix = Key + SuffixAux;
                         // Shift aligns the rightmost earlier occurrence of this character followed
-                        // by the matched suffix, e.g. "abcab", i = 3, key 'c' finds "cab"? no,
-                        // "ca" at 2 gives 1.
+                        // by the matched suffix, e.g. "xbab", i = 2, key 'x' finds "xb" at 0 and
+                        // gives 2.
                         int LastIndex = PrefixSuffixAux.LastIndexOf(SymbolAndSuffix);                        
                         if (LastIndex >= 0)
                             PatternCharShifts.Get(Key)[i] = i - LastIndex;
